@@ -17,8 +17,7 @@ public partial class Form1 : System.Windows.Forms.Form
     public Form1()
     {
         Load += new EventHandler(Form1_Load);
-        var tmpEventList = __ENCList;
-        lock (tmpEventList)
+        lock (__ENCList)
             __ENCList.Add(new WeakReference(this));
         InitializeComponent();
     }

@@ -15,8 +15,7 @@ internal sealed class Resources
         {
             if (object.ReferenceEquals(resourceMan, null))
             {
-                var temp = new global::System.Resources.ResourceManager("Timer.Resources", typeof(Resources).Assembly);
-                resourceMan = temp;
+                resourceMan = new global::System.Resources.ResourceManager("Timer.Resources", typeof(Resources).Assembly);
             }
             return resourceMan;
         }
