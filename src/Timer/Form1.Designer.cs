@@ -332,16 +332,16 @@ public partial class Form1 : System.Windows.Forms.Form
         [DebuggerNonUserCode()]
         set
         {
-            EventHandler value2 = NewToolStripMenuItem_Click;
+            EventHandler handler = NewToolStripMenuItem_Click;
             if (_NewToolStripMenuItem != null)
             {
-                _NewToolStripMenuItem.Click -= value2;
+                _NewToolStripMenuItem.Click -= handler;
             }
 
             _NewToolStripMenuItem = value;
             if (_NewToolStripMenuItem != null)
             {
-                _NewToolStripMenuItem.Click += value2;
+                _NewToolStripMenuItem.Click += handler;
             }
         }
     }
@@ -389,16 +389,16 @@ public partial class Form1 : System.Windows.Forms.Form
         [DebuggerNonUserCode()]
         set
         {
-            EventHandler value2 = Button1_Click;
+            EventHandler handler = Button1_Click;
             if (_Button1 != null)
             {
-                _Button1.Click -= value2;
+                _Button1.Click -= handler;
             }
 
             _Button1 = value;
             if (_Button1 != null)
             {
-                _Button1.Click += value2;
+                _Button1.Click += handler;
             }
         }
     }
@@ -489,16 +489,16 @@ public partial class Form1 : System.Windows.Forms.Form
         [DebuggerNonUserCode()]
         set
         {
-            EventHandler value2 = ExitToolStripMenuItem_Click;
+            EventHandler handler = ExitToolStripMenuItem_Click;
             if (_ExitToolStripMenuItem != null)
             {
-                _ExitToolStripMenuItem.Click -= value2;
+                _ExitToolStripMenuItem.Click -= handler;
             }
 
             _ExitToolStripMenuItem = value;
             if (_ExitToolStripMenuItem != null)
             {
-                _ExitToolStripMenuItem.Click += value2;
+                _ExitToolStripMenuItem.Click += handler;
             }
         }
     }
